@@ -83,6 +83,101 @@ namespace H1210MH
             this.mblnChk_Cancel = false;
         }
 
+        private void txtカラー番号_LostFocus(object sender, EventArgs e)
+        {
+            this.sub名称_LostFocus(this.txtカラー番号, this.lblカラー名, 4, "カラー番号未登録");
+        }
+
+        private void txt単位_LostFocus(object sender, EventArgs e)
+        {
+            this.sub名称_LostFocus(this.txt単位, this.lbl単位名, 7, "単位未登録");
+        }
+
+        private void txt酒級_LostFocus(object sender, EventArgs e)
+        {
+            this.sub名称_LostFocus(this.txt酒級, this.lbl酒級名, 8, "酒級未登録");
+        }
+
+        private void txt免税区分_LostFocus(object sender, EventArgs e)
+        {
+            this.sub名称_LostFocus(this.txt免税区分, this.lbl免税区分名, 9, "免税区分未登録");
+        }
+
+        /// <summary>
+        /// Works as txtサイズ番号_LostFocus does, for the code box txt, its name label lbl, the name
+        /// category intMain and the text str未登録 shown for an unregistered code.
+        /// </summary>
+        private void sub名称_LostFocus(NnsTextBox.NnsTextBox txt, Label lbl, int intMain, string str未登録)
+        {
+            this.mblnERR_On = false;
+            if (!this.mblnChk_Cancel && !txt.NnsErrValue)
+            {
+                int num = checked((int)Math.Round(Conversion.Val(txt.Text)));
+                txt.Text = Strings.Format(num, "###0");
+                string str = this.fncGetSName(intMain, num);
+                if (Operators.CompareString(str, null, false) == 0)
+                {
+                    if (num == 0)
+                    {
+                        lbl.Text = null;
+                    }
+                    else
+                    {
+                        lbl.Text = str未登録;
+                        this.mblnChk_Cancel = true;
+                        txt.Focus();
+                        this.mblnERR_On = true;
+                    }
+                }
+                else
+                {
+                    lbl.Text = Strings.Trim(str);
+                }
+            }
+            this.mblnEnd = true;
+            this.mblnChk_Cancel = false;
+        }
+
+        private void txt品番_LostFocus(object sender, EventArgs e)
+        {
+            this.txt品番.Text = Strings.UCase(Strings.Trim(this.txt品番.Text));
+        }
+
+        /// <summary>
+        /// The maker's name goes into txtメーカー名, and its parent maker, kept for the save, comes
+        /// from FncMaker_Oyacd_Get. An unregistered maker keeps the focus in the box.
+        /// </summary>
+        private void txtメーカー_LostFocus(object sender, EventArgs e)
+        {
+            this.mblnERR_On = false;
+            if (!this.mblnChk_Cancel && !this.txtメーカー.NnsErrValue)
+            {
+                int num = checked((int)Math.Round(Conversion.Val(this.txtメーカー.Text)));
+                this.txtメーカー.Text = Strings.Format(num, "###0");
+                ModH1210MH_Main.gobjMaker.mintKaisya = ModH1210MH_Main.gintIni会社;
+                ModH1210MH_Main.gobjMaker.mintCd = num;
+                if (num == 0)
+                {
+                    this.txtメーカー名.Text = "";
+                    this.mintOyaMaker = 0;
+                }
+                else if (ModH1210MH_Main.gobjMaker.fncMaker_get())
+                {
+                    this.txtメーカー名.Text = Strings.Trim(ModH1210MH_Main.gobjMaker.mstrNm);
+                    this.mintOyaMaker = this.FncMaker_Oyacd_Get(num);
+                }
+                else
+                {
+                    this.txtメーカー名.Text = "メーカー未登録";
+                    this.mblnChk_Cancel = true;
+                    this.txtメーカー.Focus();
+                    this.mblnERR_On = true;
+                }
+            }
+            this.mblnEnd = true;
+            this.mblnChk_Cancel = false;
+        }
+
         /// <summary>
         /// The second category code is looked up under the first category, which is taken from the
         /// department record. The department is read first, and its first category is written back
@@ -128,9 +223,10 @@ namespace H1210MH
                     }
                     else
                     {
-                        // If the department is not found, the message is shown and focus stays in
-                        // the box, the same way as for an unregistered code.
+                        // If the department is not found, message 105/61 is shown and focus stays
+                        // in the box, the same way as for an unregistered code.
                         ModH1210MH_Main.gobjCommDB.FncGET_MSG(0x69, 0x3d);
+                        Interaction.MsgBox(ModH1210MH_Main.gobjCommDB.mstrMsg_1 + Strings.Format(ModH1210MH_Main.gobjBumon.mudtBUMON[0].mintCD, " #############0 ") + ModH1210MH_Main.gobjCommDB.mstrMsg_2, MsgBoxStyle.OkOnly, "エラー");
                         this.mblnChk_Cancel = true;
                         this.txt品番区分2.Focus();
                         this.mblnERR_On = true;

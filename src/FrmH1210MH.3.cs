@@ -48,6 +48,155 @@ namespace H1210MH
             }
         }
 
+        private void txt税抜素原価1_LostFocus(object sender, System.EventArgs e)
+        {
+            sub税抜素原価_Calc(txt税抜素原価1, txt税込素原価1, txt税抜原単価1, txt税込原単価1, 0, ref ModH1210MH_Main.gdecBudumiPKIN);
+        }
+
+        private void txt素原価2_LostFocus(object sender, System.EventArgs e)
+        {
+            sub税抜素原価_Calc(txt税抜素原価2, txt税込素原価2, txt税抜原単価2, txt税込原単価2, 1, ref ModH1210MH_Main.gdecBudumiPKIN1);
+        }
+
+        /// <summary>
+        /// Works as txt素原価3_LostFocus does, for the tier intKubn with its own boxes and its rebate
+        /// amount global decBudumiPKIN.
+        /// </summary>
+        private void sub税抜素原価_Calc(TextBox txt税抜素原価, TextBox txt税込素原価, TextBox txt税抜, TextBox txt税込, int intKubn, ref decimal decBudumiPKIN)
+        {
+            if ((decimal)Conversion.Val(Strings.Replace(txt税抜素原価.Text, ",", "")) != 0m)
+            {
+                sub原価_Calc(txt税抜素原価, txtパーセント歩積み, txt金額歩積み, txt税抜, txt税込, intKubn);
+            }
+            else
+            {
+                txt税込素原価.Text = "0.00";
+                sub素原価0_Calc(intKubn);
+                decBudumiPKIN = 0m;
+                return;
+            }
+
+            if ((decimal)Conversion.Val(Strings.Replace(txt税込素原価.Text, ",", "")) != 0m)
+            {
+                return;
+            }
+
+            ModH1210MH_Main.gobjTax.mdecTAXOutData = (decimal)Conversion.Val(Strings.Replace(txt税抜素原価.Text, ",", ""));
+            if (Conversions.ToInteger(txt税区分仕入.Text) == 2)
+            {
+                txt税込素原価.Text = txt税抜素原価.Text;
+            }
+            else
+            {
+                ModH1210MH_Main.gobjTax.mintTAX = Convert.ToInt32(ModH1210MH_Main.gdecTax);
+                ModH1210MH_Main.gobjTax.mintInType = ModH1210MH_Main.gintHasuu;
+                ModH1210MH_Main.gobjTax.mintInKeta = 2;
+                ModH1210MH_Main.gobjTax.subTAXIN();
+                txt税込素原価.Text = Strings.Format(ModH1210MH_Main.gobjTax.mdecTAXInData, "#,##0.00");
+            }
+        }
+
+        private void txt税込素原価1_LostFocus(object sender, System.EventArgs e)
+        {
+            sub税込素原価_Calc(txt税込素原価1, txt税抜素原価1, txt税抜原単価1, txt税込原単価1, 0, ref ModH1210MH_Main.gdecBudumiPKIN);
+        }
+
+        private void txt税込素原価2_LostFocus(object sender, System.EventArgs e)
+        {
+            sub税込素原価_Calc(txt税込素原価2, txt税抜素原価2, txt税抜原単価2, txt税込原単価2, 1, ref ModH1210MH_Main.gdecBudumiPKIN1);
+        }
+
+        private void txt税込素原価3_LostFocus(object sender, System.EventArgs e)
+        {
+            sub税込素原価_Calc(txt税込素原価3, txt税抜素原価3, txt税抜原単価3, txt税込原単価3, 2, ref ModH1210MH_Main.gdecBudumiPKIN2);
+        }
+
+        /// <summary>
+        /// Works as txt税込特売素原価_LostFocus does, for the tier intKubn with its own boxes and its
+        /// rebate amount global decBudumiPKIN.
+        /// </summary>
+        private void sub税込素原価_Calc(TextBox txt税込素原価, TextBox txt税抜素原価, TextBox txt税抜, TextBox txt税込, int intKubn, ref decimal decBudumiPKIN)
+        {
+            ModH1210MH_Main.gobjTax.mdecTAXInData = (decimal)Conversion.Val(Strings.Replace(txt税込素原価.Text, ",", ""));
+            if ((decimal)Conversion.Val(Strings.Replace(txt税込素原価.Text, ",", "")) == 0m)
+            {
+                txt税抜素原価.Text = "0.00";
+                sub素原価0_Calc(intKubn);
+                decBudumiPKIN = 0m;
+                return;
+            }
+
+            if ((decimal)Conversion.Val(Strings.Replace(txt税抜素原価.Text, ",", "")) != 0m)
+            {
+                return;
+            }
+
+            if (Conversions.ToInteger(txt税区分仕入.Text) == 2)
+            {
+                txt税抜素原価.Text = txt税込素原価.Text;
+            }
+            else
+            {
+                ModH1210MH_Main.gobjTax.mintTAX = Convert.ToInt32(ModH1210MH_Main.gdecTax);
+                ModH1210MH_Main.gobjTax.mintInType = ModH1210MH_Main.gintHasuu;
+                ModH1210MH_Main.gobjTax.mintInKeta = 2;
+                ModH1210MH_Main.gobjTax.subTAXOut();
+                txt税抜素原価.Text = Strings.Format(ModH1210MH_Main.gobjTax.mdecTAXOutData, "#,##0.00");
+            }
+
+            sub原価_Calc(txt税抜素原価, txtパーセント歩積み, txt金額歩積み, txt税抜, txt税込, intKubn);
+        }
+
+        /// <summary>
+        /// Flag 0: no rebate, so the percentage and amount go to 0 and are locked; 1: they can be
+        /// entered. The costs of every tier are then rebuilt.
+        /// </summary>
+        private void txt歩積みフラグ_LostFocus(object sender, System.EventArgs e)
+        {
+            sub歩積み_Set();
+            sub原価_ReCalc();
+        }
+
+        private void sub歩積み_Set()
+        {
+            bool bln歩積み = Conversion.Val(txt歩積みフラグ.Text) != 0;
+            if (!bln歩積み)
+            {
+                txtパーセント歩積み.Text = "0";
+                txt金額歩積み.Text = "0";
+            }
+            txtパーセント歩積み.Enabled = bln歩積み;
+            txt金額歩積み.Enabled = bln歩積み;
+            lbl歩積みフラグコメント.Text = bln歩積み ? "1:歩積みあり" : "0:歩積みなし";
+        }
+
+        private void txtパーセント歩積み_LostFocus(object sender, System.EventArgs e)
+        {
+            sub原価_ReCalc();
+        }
+
+        private void txt金額歩積み_LostFocus(object sender, System.EventArgs e)
+        {
+            sub原価_ReCalc();
+        }
+
+        /// <summary>
+        /// Rebuilds through sub原価_Calc the costs of every tier whose base cost is not zero.
+        /// </summary>
+        private void sub原価_ReCalc()
+        {
+            TextBox[] txt素原価 = { txt税抜素原価1, txt税抜素原価2, txt税抜素原価3, txt税抜特素原価 };
+            TextBox[] txt税抜 = { txt税抜原単価1, txt税抜原単価2, txt税抜原単価3, txt税抜特原価 };
+            TextBox[] txt税込 = { txt税込原単価1, txt税込原単価2, txt税込原単価3, txt税込特原価 };
+            for (int intKubn = 0; intKubn <= 3; intKubn++)
+            {
+                if ((decimal)Conversion.Val(Strings.Replace(txt素原価[intKubn].Text, ",", "")) != 0m)
+                {
+                    sub原価_Calc(txt素原価[intKubn], txtパーセント歩積み, txt金額歩積み, txt税抜[intKubn], txt税込[intKubn], intKubn);
+                }
+            }
+        }
+
         /// <summary>
         /// This is the reverse direction: a tax-included special base cost is used to
         /// back-calculate the pre-tax one, but only when that field is still 0. The costs are then
@@ -69,9 +218,8 @@ namespace H1210MH
                 return;
             }
 
-            // The sales tax class drives this direction, whereas the pre-tax handlers use the
-            // purchase tax class.
-            if (Conversions.ToInteger(txt税区分売上.Text) == 2)
+            // The purchase tax class drives this direction, as it does the pre-tax handlers.
+            if (Conversions.ToInteger(txt税区分仕入.Text) == 2)
             {
                 txt税抜特素原価.Text = txt税込特素原価.Text;
             }
@@ -354,6 +502,19 @@ namespace H1210MH
             else
             {
                 ModH1210MH_Main.gintNextCell = intCurrC;
+            }
+        }
+
+        /// <summary>
+        /// A click on 削除 only checks the box in its editor: moving to the row's code cell commits it,
+        /// so that CellValidated runs for 削除 at once.
+        /// </summary>
+        private void mrsセット物一覧_MouseClick(object sender, MouseEventArgs e)
+        {
+            var Mrs = this.Mrsセット物一覧;
+            if (Mrs.CurrentCell != null && Mrs.CurrentCell.Name == "削除")
+            {
+                Mrs.CurrentCellPosition = new CellPosition(Mrs.CurrentRow.Index, "商品コード");
             }
         }
 
@@ -663,10 +824,10 @@ namespace H1210MH
 
             lbl商品原価.Text = Strings.Format(Conversions.ToDecimal(txt税込原単価1.Text), "\\\\#,##0.00");
             lbl商品売価.Text = Strings.Format(Conversions.ToDecimal(txt税込売単価1.Text), "\\\\#,##0");
-            // The label text is parsed back to get the product's own cost, so the differences
-            // below compare against the same rounded values that are displayed.
-            dec商品原価 = Conversions.ToDecimal(lbl商品原価.Text);
-            dec商品売価 = Conversions.ToDecimal(lbl商品売価.Text);
+            // The label text, less its leading backslash, is parsed back to get the product's own
+            // cost, so the differences below compare against the same rounded values that are displayed.
+            dec商品原価 = Conversions.ToDecimal(lbl商品原価.Text.TrimStart('\\'));
+            dec商品売価 = Conversions.ToDecimal(lbl商品売価.Text.TrimStart('\\'));
             txt数量計.Text = "0";
             txt原価計.Text = "0";
             txt売価計.Text = "0";
@@ -701,6 +862,74 @@ namespace H1210MH
             // tax-included unit cost. For example, 380.00 against 350.00 shows 30.00.
             lbl原価差.Text = Strings.Format(dec原価計 - dec商品原価, "\\\\#,##0.00");
             lbl売価差.Text = Strings.Format(dec売価計 - dec商品売価, "\\\\#,##0");
+        }
+
+        /// <summary>
+        /// A typed price may carry thousands separators.
+        /// </summary>
+        private void Mrs売価_CellParsing(object sender, CellParsingEventArgs e)
+        {
+            if (e.CellName == "税抜売単価")
+            {
+                e.Value = (decimal)Conversion.Val(Strings.Replace(Conversions.ToString(e.Value), ",", ""));
+                e.ParsingApplied = true;
+            }
+        }
+
+        /// <summary>
+        /// The store's tax-included price follows its tax-excluded one, by the sales tax class.
+        /// </summary>
+        private void Mrs売価_CellValidated(object sender, CellEventArgs e)
+        {
+            if (e.CellName != "税抜売単価")
+            {
+                return;
+            }
+            decimal dec税抜 = Conversions.ToDecimal(Mrs売価[e.RowIndex, "税抜売単価"].Value);
+            if (Conversions.ToInteger(txt税区分売上.Text) == 2)
+            {
+                Mrs売価[e.RowIndex, "税込売単価"].Value = dec税抜;
+            }
+            else
+            {
+                ModH1210MH_Main.gobjTax.mdecTAXOutData = dec税抜;
+                ModH1210MH_Main.gobjTax.mintTAX = Convert.ToInt32(ModH1210MH_Main.gdecTax);
+                ModH1210MH_Main.gobjTax.mintInType = ModH1210MH_Main.gintHasuu;
+                ModH1210MH_Main.gobjTax.mintInKeta = 0;
+                ModH1210MH_Main.gobjTax.subTAXIN();
+                Mrs売価[e.RowIndex, "税込売単価"].Value = ModH1210MH_Main.gobjTax.mdecTAXInData;
+            }
+        }
+
+        private void Mrs売価_CellEnter(object sender, CellEventArgs e)
+        {
+            if (e.CellName == "店舗")
+            {
+                Mrs売価.CurrentCellPosition = new CellPosition(e.RowIndex, "税抜売単価");
+            }
+        }
+
+        private void PicImage_Click(object sender, EventArgs e)
+        {
+            sub画像_Show();
+        }
+
+        /// <summary>
+        /// Shows the image file named in txtGAZOU (under the program's folder unless the name is a
+        /// full path); a blank name or a missing file shows nothing.
+        /// </summary>
+        private void sub画像_Show()
+        {
+            string strFile = Strings.Trim(txtGAZOU.Text);
+            if (strFile != "")
+            {
+                strFile = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, strFile);
+            }
+            PicImage.Image = strFile == "" || !System.IO.File.Exists(strFile) ? null : new System.Drawing.Bitmap(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(strFile)));
+        }
+
+        private void NnsTextBox10_TextChanged(object sender, EventArgs e)
+        {
         }
     }
 }
