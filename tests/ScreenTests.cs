@@ -46,9 +46,9 @@ namespace H1210MH.Tests
             Assert.Equal(110m, Mrs売価[0, "税抜売単価"].Value);
             Assert.NotNull(Ctl<PictureBox>("PicImage").Image);
 
-            Open("4901234569999");
+            Open("4901234569997");
             Assert.Equal("新規", 処理区分);
-            Assert.Equal("4901234569999", Box("txt商品").Text);
+            Assert.Equal("4901234569997", Box("txt商品").Text);
             Assert.Equal("", Box("txt商品名売価").Text);
             Assert.Null(Ctl<PictureBox>("PicImage").Image);
         }
