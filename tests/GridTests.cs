@@ -51,5 +51,66 @@ namespace H1210MH.Tests
             Assert.Equal(1, Mrs[3, "数量"].Value);
             Assert.Equal(1650m, Mrs[3, "売単価"].Value);
         }
+
+        [Fact]
+        public void HomeOnACodeCellPicksAProductIntoTheRow()
+        {
+            Open(ギフト);
+            Mrs.Focus();
+            Mrs.CurrentCellPosition = new CellPosition(3, "商品コード");
+            var texts = Answer(DialogResult.OK, () => Raise(Mrs, "OnPreviewKeyDown", new PreviewKeyDownEventArgs(Keys.Home)),
+                dlg => ((ListBox)dlg.Controls.Find("lstSYOHN", true)[0]).SelectedIndex = 3);
+            Assert.Equal(new[] { "商品選択" }, texts);
+            Assert.Equal(日本酒, Mrs[3, "商品コード"].Value);
+            Assert.Equal(1, Mrs[3, "数量"].Value);
+            Assert.Equal(1100m, Mrs[3, "原単価"].Value);
+            Assert.Equal(long.Parse(日本酒), glngSetJan[3]);
+            Assert.Equal(3, gintNextCell);
+        }
+
+        [Fact]
+        public void 削除OnTheLastRowAddsANumberedRowAndLeavesTheTotals()
+        {
+            Open(ギフト);
+            EnterCode(3, 日本酒);
+            Mrs.CurrentCellPosition = new CellPosition(3, "削除");
+            Mrs.BeginEdit(true);
+            ((DataGridViewCheckBoxCell)Mrs[3, "削除"]).EditingCellFormattedValue = true;
+            Raise(Mrs, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            Assert.Equal(5, Mrs.RowCount);
+            Assert.Equal("5", Mrs[4, "行"].Value);
+            Assert.Equal("7", Box("txt数量計").Text);
+            Assert.Equal(4, Mrs.CurrentCellPosition.RowIndex);
+        }
+
+        [Fact]
+        public void AStorePriceTypedWithSeparatorsDerivesItsTaxAndIsSaved()
+        {
+            Open(緑茶);
+            var Mrs売価 = Ctl<GcMultiRow>("Mrs売価");
+            Mrs売価.Focus();
+            Mrs売価.CurrentCellPosition = new CellPosition(0, "店舗");
+            Application.DoEvents();
+            Assert.Equal("税抜売単価", Mrs売価.CurrentCell.Name);
+            Mrs売価.BeginEdit(true);
+            Mrs売価.EditingControl.Text = "1,200";
+            Mrs売価.CurrentCellPosition = new CellPosition(0, "税込売単価");
+            Assert.Equal(1320m, Mrs売価[0, "税込売単価"].Value);
+            Fkey(1);
+            Assert.Equal("1,200", Saved(緑茶, 2)["UKIN1"]);
+            Assert.Equal("1,320", Saved(緑茶, 2)["ZKUKIN1"]);
+        }
+
+        [Fact]
+        public void ClickingThePictureShowsTheImageNamedInTheBox()
+        {
+            var Pic = Ctl<PictureBox>("PicImage");
+            Box("txtGAZOU").Text = @"GAZOU\" + 緑茶 + ".png";
+            Raise(Pic, "OnClick", System.EventArgs.Empty);
+            Assert.Equal(240, Pic.Image.Width);
+            Box("txtGAZOU").Text = "GAZOU\\none.png";
+            Raise(Pic, "OnClick", System.EventArgs.Empty);
+            Assert.Null(Pic.Image);
+        }
     }
 }
