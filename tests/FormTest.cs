@@ -43,7 +43,8 @@ namespace H1210MH.Tests
 
         public void Dispose()
         {
-            Frm.Dispose();
+            //a box left in error checks itself again as the form goes
+            Answer(DialogResult.OK, Frm.Dispose);
             File.Delete(mstrData);
         }
 
@@ -57,12 +58,15 @@ namespace H1210MH.Tests
             Application.DoEvents();
         }
 
-        /// <summary>Types strText into the box and leaves it.</summary>
+        /// <summary>Types strText into the box and leaves it for the memo box, which has no handler.</summary>
         protected TextBox Type(string strName, string strText)
         {
             var txt = Box(strName);
+            txt.Focus();
+            Application.DoEvents();
             txt.Text = strText;
-            Raise(txt, "OnLostFocus", EventArgs.Empty);
+            Box("txtメモ").Focus();
+            Application.DoEvents();
             return txt;
         }
 
