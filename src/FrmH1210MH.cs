@@ -301,7 +301,8 @@ namespace H1210MH
 			var udtSyohn = objSyohn.mudtSYOHN[0];
 			for (int intIdx = 0; intIdx < mXml画面定義.項目Data.Length; intIdx++)
 			{
-				cntTextBox[intIdx].Text = udtSyohn.mdic項目.TryGetValue(mudt項目Data[intIdx].列, out string strValue) ? strValue : mudt項目Data[intIdx].初期値;
+				//列の無い項目、空の項目は新規の値
+				cntTextBox[intIdx].Text = udtSyohn.mdic項目.TryGetValue(mudt項目Data[intIdx].列, out string strValue) && strValue != "" ? strValue : mudt項目Data[intIdx].初期値;
 			}
 			chkUseLabel.Checked = udtSyohn.mdic項目.TryGetValue("LABEL", out string strLabel) && strLabel == "1";
 			mintOyaMaker = udtSyohn.mdic項目.TryGetValue("OYAMAKER", out string strOya) ? (int)Conversion.Val(strOya) : 0;
