@@ -10,14 +10,14 @@ namespace H1210MH.Tests
     {
         private GcMultiRow Mrs => Ctl<GcMultiRow>("Mrsセット物一覧");
 
-        /// <summary>Types strCode into the row's code cell and moves on, so that CellValidated runs.</summary>
-        private string[] EnterCode(int intRow, string strCode)
+        /// <summary>Types strText into the row's cell and moves on, so that CellValidated runs.</summary>
+        private string[] EnterCode(int intRow, string strText, string strCell = "商品コード")
         {
             Mrs.Focus();
-            Mrs.CurrentCellPosition = new CellPosition(intRow, "商品コード");
+            Mrs.CurrentCellPosition = new CellPosition(intRow, strCell);
             Mrs.BeginEdit(true);
-            Mrs.EditingControl.Text = strCode;
-            return Answer(DialogResult.OK, () => Mrs.CurrentCellPosition = new CellPosition(intRow, "売単価"));
+            Mrs.EditingControl.Text = strText;
+            return Answer(DialogResult.OK, () => Mrs.CurrentCellPosition = new CellPosition(intRow, "行"));
         }
 
         [Fact]
@@ -32,6 +32,10 @@ namespace H1210MH.Tests
             Assert.Equal(@"\869", Box("txt売価計").Text);
             Assert.Equal(@"\1,100", Ctl<Label>("lbl商品売価").Text);
             Assert.Equal(@"-\231", Ctl<Label>("lbl売価差").Text);
+            EnterCode(2, "3", "数量");
+            Assert.Equal("9", Box("txt数量計").Text);
+            EnterCode(2, "200", "売単価");
+            Assert.Equal(@"\1,304", Box("txt売価計").Text);
         }
 
         [Fact]
