@@ -98,7 +98,9 @@ namespace H1210MH.Tests
             Assert.Equal("税抜売単価", Mrs売価.CurrentCell.Name);
             Mrs売価.BeginEdit(true);
             Mrs売価.EditingControl.Text = "1,200";
-            Mrs売価.CurrentCellPosition = new CellPosition(0, "税込売単価");
+            var msgEnter = Message.Create(Mrs売価.EditingControl.Handle, 0x100, (System.IntPtr)Keys.Return, System.IntPtr.Zero);
+            Assert.True(Mrs売価.EditingControl.PreProcessMessage(ref msgEnter));
+            Assert.Equal("税抜売単価", Mrs売価.CurrentCell.Name);
             Assert.Equal(1320m, Mrs売価[0, "税込売単価"].Value);
             Fkey(1);
             Assert.Equal("1,200", Saved(緑茶, 2)["UKIN1"]);
