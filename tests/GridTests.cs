@@ -20,6 +20,18 @@ namespace H1210MH.Tests
             return Answer(DialogResult.OK, () => Mrs.CurrentCellPosition = new CellPosition(intRow, "行"));
         }
 
+        /// <summary>Clicks the middle of the row's cell: the grid gets the left button's down and up there.</summary>
+        private void Click(int intRow, string strCell)
+        {
+            var rect = Mrs.GetCellDisplayRectangle(Mrs.Columns[strCell].Index, intRow, false);
+            var lParam = (System.IntPtr)(((rect.Y + rect.Height / 2) << 16) | (rect.X + rect.Width / 2));
+            var wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            //WM_LBUTTONDOWN with MK_LBUTTON, then WM_LBUTTONUP
+            wndProc.Invoke(Mrs, new object[] { Message.Create(Mrs.Handle, 0x201, (System.IntPtr)1, lParam) });
+            wndProc.Invoke(Mrs, new object[] { Message.Create(Mrs.Handle, 0x202, System.IntPtr.Zero, lParam) });
+            Application.DoEvents();
+        }
+
         [Fact]
         public void TheSetProductListsItsComponentsWithTotalsAndDifferences()
         {
@@ -77,14 +89,27 @@ namespace H1210MH.Tests
         {
             Open(ギフト);
             EnterCode(3, 日本酒);
-            Mrs.CurrentCellPosition = new CellPosition(3, "削除");
-            Mrs.BeginEdit(true);
-            ((DataGridViewCheckBoxCell)Mrs[3, "削除"]).EditingCellFormattedValue = true;
-            Raise(Mrs, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            Click(3, "削除");
             Assert.Equal(5, Mrs.RowCount);
             Assert.Equal("5", Mrs[4, "行"].Value);
             Assert.Equal("7", Box("txt数量計").Text);
             Assert.Equal(4, Mrs.CurrentCellPosition.RowIndex);
+        }
+
+        [Fact]
+        public void AClickOn削除ChecksTheRowAndDropsItFromTheTotalsAndTheSave()
+        {
+            Open(ギフト);
+            Click(0, "削除");
+            Assert.Equal(true, Mrs[0, "削除"].Value);
+            Assert.Equal("3", Box("txt数量計").Text);
+            Assert.Equal(@"\275.00", Box("txt原価計").Text);
+            Assert.Equal(@"\429", Box("txt売価計").Text);
+            Fkey(1);
+            Assert.Equal(new[] { long.Parse(ほうじ茶), 4901234560031L }, new clsCommDB.mclsMate(mstrData).Find("セット", "CD", long.Parse(ギフト)).Select(row => System.Convert.ToInt64(row["SUBCD"])));
+            Click(0, "削除");
+            Assert.Equal(false, Mrs[0, "削除"].Value);
+            Assert.Equal("7", Box("txt数量計").Text);
         }
 
         [Fact]
