@@ -698,8 +698,9 @@ namespace H1210MH
             bool FncJAN_My_Check = true;
 
             // A set may not include itself, so a code equal to the product being edited is
-            // rejected.
-            if (lngJAN == Conversions.ToLong(txt商品.Text))
+            // rejected. The product box is read with Val, so an empty box (a new product whose
+            // code is not typed yet) matches no component.
+            if (lngJAN == (long)Math.Round(Conversion.Val(txt商品.Text)))
             {
                 ModH1210MH_Main.gobjCommDB.FncGET_MSG(110, 0);
                 Interaction.MsgBox(ModH1210MH_Main.gobjCommDB.mstrMsg_1 + Strings.Format(lngJAN, " #############0 ") + "自分自身です。", MsgBoxStyle.OkOnly, "エラー");

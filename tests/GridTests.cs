@@ -66,6 +66,11 @@ namespace H1210MH.Tests
             Assert.Equal("日本酒 720ml", Mrs[3, "商品名称"].Value);
             Assert.Equal(1, Mrs[3, "数量"].Value);
             Assert.Equal(1650m, Mrs[3, "売単価"].Value);
+
+            //a new product whose code is not typed yet
+            Fkey(9);
+            Assert.Empty(EnterCode(0, 日本酒));
+            Assert.Equal("日本酒 720ml", Mrs[0, "商品名称"].Value);
         }
 
         [Fact]
