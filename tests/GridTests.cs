@@ -48,6 +48,12 @@ namespace H1210MH.Tests
             Assert.Equal("9", Box("txt数量計").Text);
             EnterCode(2, "200", "売単価");
             Assert.Equal(@"\1,304", Box("txt売価計").Text);
+
+            //a deleted code: the row stays in the totals, with code 0
+            EnterCode(1, "");
+            EnterCode(1, "1", "数量");
+            Assert.Equal("8", Box("txt数量計").Text);
+            Assert.Equal(0L, glngSetJan[1]);
         }
 
         [Fact]
