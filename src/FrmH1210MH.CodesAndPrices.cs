@@ -22,12 +22,12 @@ namespace H1210MH
             {
                 // Conversion.Val reads the leading number and gives 0 for text with none. The
                 // checked cast throws if the rounded value is outside the int range.
-                int num = checked((int)Math.Round(Conversion.Val(this.txtサイズ番号.Text)));
-                this.txtサイズ番号.Text = Strings.Format(num, "###0");
-                string str = this.fncGetSName(6, num);
-                if (Operators.CompareString(str, null, false) == 0)
+                int intCd = checked((int)Math.Round(Conversion.Val(this.txtサイズ番号.Text)));
+                this.txtサイズ番号.Text = Strings.Format(intCd, "###0");
+                string str名称 = this.fncGetSName(6, intCd);
+                if (string.IsNullOrEmpty(str名称))
                 {
-                    if (num == 0)
+                    if (intCd == 0)
                     {
                         this.lblサイズ名.Text = null;
                     }
@@ -41,7 +41,7 @@ namespace H1210MH
                 }
                 else
                 {
-                    this.lblサイズ名.Text = Strings.Trim(str);
+                    this.lblサイズ名.Text = Strings.Trim(str名称);
                 }
             }
             this.mblnEnd = true;
@@ -57,12 +57,12 @@ namespace H1210MH
             this.mblnERR_On = false;
             if (!this.mblnChk_Cancel && !this.txt季節番号.NnsErrValue)
             {
-                int num = checked((int)Math.Round(Conversion.Val(this.txt季節番号.Text)));
-                this.txt季節番号.Text = Strings.Format(num, "#0");
-                string str = this.fncGetSName(3, num);
-                if (Operators.CompareString(str, null, false) == 0)
+                int intCd = checked((int)Math.Round(Conversion.Val(this.txt季節番号.Text)));
+                this.txt季節番号.Text = Strings.Format(intCd, "#0");
+                string str名称 = this.fncGetSName(3, intCd);
+                if (string.IsNullOrEmpty(str名称))
                 {
-                    if (num == 0)
+                    if (intCd == 0)
                     {
                         this.lbl季節名.Text = null;
                     }
@@ -76,7 +76,7 @@ namespace H1210MH
                 }
                 else
                 {
-                    this.lbl季節名.Text = Strings.Trim(str);
+                    this.lbl季節名.Text = Strings.Trim(str名称);
                 }
             }
             this.mblnEnd = true;
@@ -112,12 +112,12 @@ namespace H1210MH
             this.mblnERR_On = false;
             if (!this.mblnChk_Cancel && !txt.NnsErrValue)
             {
-                int num = checked((int)Math.Round(Conversion.Val(txt.Text)));
-                txt.Text = Strings.Format(num, "###0");
-                string str = this.fncGetSName(intMain, num);
-                if (Operators.CompareString(str, null, false) == 0)
+                int intCd = checked((int)Math.Round(Conversion.Val(txt.Text)));
+                txt.Text = Strings.Format(intCd, "###0");
+                string str名称 = this.fncGetSName(intMain, intCd);
+                if (string.IsNullOrEmpty(str名称))
                 {
-                    if (num == 0)
+                    if (intCd == 0)
                     {
                         lbl.Text = null;
                     }
@@ -131,7 +131,7 @@ namespace H1210MH
                 }
                 else
                 {
-                    lbl.Text = Strings.Trim(str);
+                    lbl.Text = Strings.Trim(str名称);
                 }
             }
             this.mblnEnd = true;
@@ -152,11 +152,11 @@ namespace H1210MH
             this.mblnERR_On = false;
             if (!this.mblnChk_Cancel && !this.txtメーカー.NnsErrValue)
             {
-                int num = checked((int)Math.Round(Conversion.Val(this.txtメーカー.Text)));
-                this.txtメーカー.Text = Strings.Format(num, "###0");
+                int intCd = checked((int)Math.Round(Conversion.Val(this.txtメーカー.Text)));
+                this.txtメーカー.Text = Strings.Format(intCd, "###0");
                 ModH1210MH_Main.gobjMaker.mintKaisya = ModH1210MH_Main.gintIni会社;
-                ModH1210MH_Main.gobjMaker.mintCd = num;
-                if (num == 0)
+                ModH1210MH_Main.gobjMaker.mintCd = intCd;
+                if (intCd == 0)
                 {
                     this.txtメーカー名.Text = "";
                     this.mintOyaMaker = 0;
@@ -164,7 +164,7 @@ namespace H1210MH
                 else if (ModH1210MH_Main.gobjMaker.fncMaker_get())
                 {
                     this.txtメーカー名.Text = Strings.Trim(ModH1210MH_Main.gobjMaker.mstrNm);
-                    this.mintOyaMaker = this.FncMaker_Oyacd_Get(num);
+                    this.mintOyaMaker = this.FncMaker_Oyacd_Get(intCd);
                 }
                 else
                 {
@@ -196,8 +196,8 @@ namespace H1210MH
                 }
                 else
                 {
-                    int num = checked((int)Math.Round(Conversion.Val(this.txt品番区分2.Text)));
-                    this.txt品番区分2.Text = Strings.Format(num, "##0");
+                    int intCd = checked((int)Math.Round(Conversion.Val(this.txt品番区分2.Text)));
+                    this.txt品番区分2.Text = Strings.Format(intCd, "##0");
                     // gobjBumon is shared by the whole module. Its request array is replaced with
                     // one row keyed by company and department, and fnc部門_get reads into and fills
                     // that row.
@@ -206,10 +206,10 @@ namespace H1210MH
                     ModH1210MH_Main.gobjBumon.mudtBUMON[0].mintCD = checked((int)Math.Round(Conversion.Val(this.txt部門.Text)));
                     if (ModH1210MH_Main.gobjBumon.fnc部門_get())
                     {
-                        int num2 = ModH1210MH_Main.gobjBumon.mudtBUMON[0].mintHINKUBN;
-                        this.txt品番区分1.Text = Strings.Format(num2, "#0");
-                        string str = this.fncGetSName(num2, num);
-                        if (Operators.CompareString(str, null, false) == 0)
+                        int int品番区分1 = ModH1210MH_Main.gobjBumon.mudtBUMON[0].mintHINKUBN;
+                        this.txt品番区分1.Text = Strings.Format(int品番区分1, "#0");
+                        string str名称 = this.fncGetSName(int品番区分1, intCd);
+                        if (string.IsNullOrEmpty(str名称))
                         {
                             this.lbl品番区分名２.Text = "品番区分未登録";
                             this.mblnChk_Cancel = true;
@@ -218,14 +218,14 @@ namespace H1210MH
                         }
                         else
                         {
-                            this.lbl品番区分名２.Text = Strings.Trim(str);
+                            this.lbl品番区分名２.Text = Strings.Trim(str名称);
                         }
                     }
                     else
                     {
                         // If the department is not found, message 105/61 is shown and focus stays
                         // in the box, the same way as for an unregistered code.
-                        ModH1210MH_Main.gobjCommDB.FncGET_MSG(0x69, 0x3d);
+                        ModH1210MH_Main.gobjCommDB.FncGET_MSG(105, 61);
                         Interaction.MsgBox(ModH1210MH_Main.gobjCommDB.mstrMsg_1 + Strings.Format(ModH1210MH_Main.gobjBumon.mudtBUMON[0].mintCD, " #############0 ") + ModH1210MH_Main.gobjCommDB.mstrMsg_2, MsgBoxStyle.OkOnly, "エラー");
                         this.mblnChk_Cancel = true;
                         this.txt品番区分2.Focus();
@@ -247,8 +247,8 @@ namespace H1210MH
         {
             // mdecTAXInData is loaded before the zero test, so gobjTax keeps this input even when
             // nothing is calculated.
-            ModH1210MH_Main.gobjTax.mdecTAXInData = (decimal)Conversion.Val(Strings.Replace(this.txt税込売単価1.Text, ",", "", 1, -1, CompareMethod.Binary));
-            if ((decimal)Conversion.Val(Strings.Replace(this.txt税抜売単価1.Text, ",", "", 1, -1, CompareMethod.Binary)) == 0M)
+            ModH1210MH_Main.gobjTax.mdecTAXInData = (decimal)Conversion.Val(Strings.Replace(this.txt税込売単価1.Text, ",", ""));
+            if ((decimal)Conversion.Val(Strings.Replace(this.txt税抜売単価1.Text, ",", "")) == 0M)
             {
                 // Sales tax category 2 copies the text unchanged. Conversions.ToInteger throws if
                 // the category box is empty or not numeric.
@@ -276,52 +276,51 @@ namespace H1210MH
         /// </summary>
         private bool Check_TaxPrice(TextBox txt税込, TextBox txt税抜, string strText税区分)
         {
-            decimal num = (decimal)Conversion.Val(Strings.Replace(txt税込.Text, ",", "", 1, -1, CompareMethod.Binary));
-            decimal num2 = (decimal)Conversion.Val(Strings.Replace(txt税抜.Text, ",", "", 1, -1, CompareMethod.Binary));
-            bool flag = false;
-            decimal mdecTAXInData;
+            decimal dec税込 = (decimal)Conversion.Val(Strings.Replace(txt税込.Text, ",", ""));
+            decimal dec税抜 = (decimal)Conversion.Val(Strings.Replace(txt税抜.Text, ",", ""));
+            bool blnCancel = false;
+            decimal dec計算税込;
             // Tax category "2" makes the inclusive and exclusive amounts equal. The entered
             // exclusive amount is compared as it is, with no tax added. The text is trimmed first,
             // so " 2" also matches.
-            if (Operators.CompareString(Strings.Trim(strText税区分), "2", false) == 0)
+            if (Strings.Trim(strText税区分) == "2")
             {
-                mdecTAXInData = num2;
+                dec計算税込 = dec税抜;
             }
             else
             {
                 // Rebuilds the inclusive amount from the exclusive one through the shared gobjTax
                 // object. Every input is set before subTAXIN runs, so values left over from an
                 // earlier call cannot leak into this one.
-                ModH1210MH_Main.gobjTax.mdecTAXOutData = num2;
+                ModH1210MH_Main.gobjTax.mdecTAXOutData = dec税抜;
                 ModH1210MH_Main.gobjTax.mintTAX = Convert.ToInt32(ModH1210MH_Main.gdecTax);
                 ModH1210MH_Main.gobjTax.mintInType = ModH1210MH_Main.gintHasuu;
                 // Zero digits kept is the same setting the selling-price handlers use. A cost pair
                 // checked through this method would therefore be rounded to whole units.
                 ModH1210MH_Main.gobjTax.mintInKeta = 0;
                 ModH1210MH_Main.gobjTax.subTAXIN();
-                mdecTAXInData = ModH1210MH_Main.gobjTax.mdecTAXInData;
+                dec計算税込 = ModH1210MH_Main.gobjTax.mdecTAXInData;
             }
-            decimal d = Math.Abs((decimal)(mdecTAXInData - num));
+            decimal dec差額 = Math.Abs(dec計算税込 - dec税込);
             // The comparison is >=, so a difference exactly equal to gintCheck差額 already raises
             // the prompt. For example, with a threshold of 1, entering 1,100 against a computed
             // 1,101 triggers the warning.
-            if (decimal.Compare(d, new decimal(ModH1210MH_Main.gintCheck差額)) >= 0)
+            if (dec差額 >= ModH1210MH_Main.gintCheck差額)
             {
                 // The label in the message is the control name with "txt税込" removed. For txt税込売単価1
                 // this leaves "売単価1", so the method depends on controls following that naming
                 // pattern.
-                string str3 = txt税込.Name.Replace("txt税込", "");
-                string[] textArray1 = new string[] { str3, " の税込額 ", txt税込.Text, " と 税抜額 ", txt税抜.Text, " の差額が\r\n　　　　　計算値と異なります。\r\n　 このまま実行してもよろしいですか？" };
+                string str項目 = txt税込.Name.Replace("txt税込", "");
                 // The default button is No (Button2). Pressing Enter on the prompt therefore
                 // cancels instead of going ahead.
-                if (MessageBox.Show(string.Concat(textArray1), "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                if (MessageBox.Show(str項目 + " の税込額 " + txt税込.Text + " と 税抜額 " + txt税抜.Text + " の差額が\r\n　　　　　計算値と異なります。\r\n　 このまま実行してもよろしいですか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
                 {
                     txt税込.Focus();
-                    flag = true;
+                    blnCancel = true;
                     ModH1210MH_Main.gblnCheckTaxPrice = true;
                 }
             }
-            return flag;
+            return blnCancel;
         }
 
         /// <summary>
@@ -331,41 +330,40 @@ namespace H1210MH
         /// </summary>
         private bool Check_BudumiPrice(TextBox txt税抜素原価, TextBox txt税抜原価, TextBox txtパーセント歩積み, TextBox txt金額歩積み)
         {
-            decimal num = (decimal)Conversion.Val(Strings.Replace(txt税抜素原価.Text, ",", "", 1, -1, CompareMethod.Binary));
-            decimal num2 = (decimal)Conversion.Val(Strings.Replace(txt税抜原価.Text, ",", "", 1, -1, CompareMethod.Binary));
-            bool flag = false;
+            decimal dec素原価 = (decimal)Conversion.Val(Strings.Replace(txt税抜素原価.Text, ",", ""));
+            decimal dec原価 = (decimal)Conversion.Val(Strings.Replace(txt税抜原価.Text, ",", ""));
+            bool blnCancel = false;
             // When both costs are empty or zero there is nothing to compare, so the check is
             // skipped. If only one of them is zero, the check still runs.
-            if ((num == 0M) && (num2 == 0M))
+            if ((dec素原価 == 0M) && (dec原価 == 0M))
             {
                 return false;
             }
-            ModH1210MH_Main.gobjBudumi.mdecBUDUMIOutData = num;
+            ModH1210MH_Main.gobjBudumi.mdecBUDUMIOutData = dec素原価;
             // Conversions.ToDecimal and ToInteger throw on text that is not numeric, including an
             // empty box. Both deduction fields must therefore hold a number before this runs.
             ModH1210MH_Main.gobjBudumi.mdecBUDUMIP = Conversions.ToDecimal(txtパーセント歩積み.Text);
             ModH1210MH_Main.gobjBudumi.mintInType = ModH1210MH_Main.gintHasuu;
             ModH1210MH_Main.gobjBudumi.mintInKeta = 0;
             ModH1210MH_Main.gobjBudumi.subBUDUMIIN();
-            decimal num3 = ModH1210MH_Main.gobjBudumi.mdecBUDUMIInData;
+            decimal dec歩積み原価 = ModH1210MH_Main.gobjBudumi.mdecBUDUMIInData;
             // The fixed-amount deduction is added after the percentage step, so it is not scaled
             // by the percentage. For example, a base of 1,000 at 5% gives 1,050 before rounding,
             // and adding 20 gives 1,070.
-            num3 = num3 + Conversions.ToInteger(txt金額歩積み.Text);
-            if (decimal.Compare(Math.Abs((decimal)(num3 - num2)), new decimal(ModH1210MH_Main.gintCheck差額)) >= 0)
+            dec歩積み原価 = dec歩積み原価 + Conversions.ToInteger(txt金額歩積み.Text);
+            if (Math.Abs(dec歩積み原価 - dec原価) >= ModH1210MH_Main.gintCheck差額)
             {
                 // The message label is the base-cost control name with "txt税抜" removed. It shows
-                // num3 unformatted, so no thousands separators appear.
-                string str3 = txt税抜素原価.Name.Replace("txt税抜", "");
-                string[] textArray1 = new string[] { str3, " に歩積み額を加味した ", num3.ToString(), " と 税抜原価 ", txt税抜原価.Text, " が異なります。\r\n　 このまま実行してもよろしいですか？" };
-                if (MessageBox.Show(string.Concat(textArray1), "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                // dec歩積み原価 unformatted, so no thousands separators appear.
+                string str項目 = txt税抜素原価.Name.Replace("txt税抜", "");
+                if (MessageBox.Show(str項目 + " に歩積み額を加味した " + dec歩積み原価.ToString() + " と 税抜原価 " + txt税抜原価.Text + " が異なります。\r\n　 このまま実行してもよろしいですか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
                 {
                     txt税抜素原価.Focus();
-                    flag = true;
+                    blnCancel = true;
                     ModH1210MH_Main.gblnCheckTaxPrice = true;
                 }
             }
-            return flag;
+            return blnCancel;
         }
 
         /// <summary>
@@ -374,8 +372,8 @@ namespace H1210MH
         /// </summary>
         private void txt税込原単価1_LostFocus(object sender, EventArgs e)
         {
-            ModH1210MH_Main.gobjTax.mdecTAXInData = (decimal)Conversion.Val(Strings.Replace(this.txt税込原単価1.Text, ",", "", 1, -1, CompareMethod.Binary));
-            if ((decimal)Conversion.Val(Strings.Replace(this.txt税抜原単価1.Text, ",", "", 1, -1, CompareMethod.Binary)) == 0M)
+            ModH1210MH_Main.gobjTax.mdecTAXInData = (decimal)Conversion.Val(Strings.Replace(this.txt税込原単価1.Text, ",", ""));
+            if ((decimal)Conversion.Val(Strings.Replace(this.txt税抜原単価1.Text, ",", "")) == 0M)
             {
                 if (Conversions.ToInteger(this.txt税区分仕入.Text) == 2)
                 {
@@ -394,8 +392,8 @@ namespace H1210MH
 
         private void txt税込特売価_LostFocus(object sender, EventArgs e)
         {
-            ModH1210MH_Main.gobjTax.mdecTAXInData = (decimal)Conversion.Val(Strings.Replace(this.txt税込特売価.Text, ",", "", 1, -1, CompareMethod.Binary));
-            if ((decimal)Conversion.Val(Strings.Replace(this.txt税抜特売価.Text, ",", "", 1, -1, CompareMethod.Binary)) == 0M)
+            ModH1210MH_Main.gobjTax.mdecTAXInData = (decimal)Conversion.Val(Strings.Replace(this.txt税込特売価.Text, ",", ""));
+            if ((decimal)Conversion.Val(Strings.Replace(this.txt税抜特売価.Text, ",", "")) == 0M)
             {
                 if (Conversions.ToInteger(this.txt税区分売上.Text) == 2)
                 {
@@ -414,8 +412,8 @@ namespace H1210MH
 
         private void txt税込特原価_LostFocus(object sender, EventArgs e)
         {
-            ModH1210MH_Main.gobjTax.mdecTAXInData = (decimal)Conversion.Val(Strings.Replace(this.txt税込特原価.Text, ",", "", 1, -1, CompareMethod.Binary));
-            if ((decimal)Conversion.Val(Strings.Replace(this.txt税抜特原価.Text, ",", "", 1, -1, CompareMethod.Binary)) == 0M)
+            ModH1210MH_Main.gobjTax.mdecTAXInData = (decimal)Conversion.Val(Strings.Replace(this.txt税込特原価.Text, ",", ""));
+            if ((decimal)Conversion.Val(Strings.Replace(this.txt税抜特原価.Text, ",", "")) == 0M)
             {
                 if (Conversions.ToInteger(this.txt税区分仕入.Text) == 2)
                 {
@@ -434,8 +432,8 @@ namespace H1210MH
 
         private void txt税込売単価2_LostFocus(object sender, EventArgs e)
         {
-            ModH1210MH_Main.gobjTax.mdecTAXInData = (decimal)Conversion.Val(Strings.Replace(this.txt税込売単価2.Text, ",", "", 1, -1, CompareMethod.Binary));
-            if ((decimal)Conversion.Val(Strings.Replace(this.txt税抜売単価2.Text, ",", "", 1, -1, CompareMethod.Binary)) == 0M)
+            ModH1210MH_Main.gobjTax.mdecTAXInData = (decimal)Conversion.Val(Strings.Replace(this.txt税込売単価2.Text, ",", ""));
+            if ((decimal)Conversion.Val(Strings.Replace(this.txt税抜売単価2.Text, ",", "")) == 0M)
             {
                 if (Conversions.ToInteger(this.txt税区分売上.Text) == 2)
                 {
@@ -454,8 +452,8 @@ namespace H1210MH
 
         private void txt税込原単価2_LostFocus(object sender, EventArgs e)
         {
-            ModH1210MH_Main.gobjTax.mdecTAXInData = (decimal)Conversion.Val(Strings.Replace(this.txt税込原単価2.Text, ",", "", 1, -1, CompareMethod.Binary));
-            if ((decimal)Conversion.Val(Strings.Replace(this.txt税抜原単価2.Text, ",", "", 1, -1, CompareMethod.Binary)) == 0M)
+            ModH1210MH_Main.gobjTax.mdecTAXInData = (decimal)Conversion.Val(Strings.Replace(this.txt税込原単価2.Text, ",", ""));
+            if ((decimal)Conversion.Val(Strings.Replace(this.txt税抜原単価2.Text, ",", "")) == 0M)
             {
                 if (Conversions.ToInteger(this.txt税区分仕入.Text) == 2)
                 {
@@ -474,8 +472,8 @@ namespace H1210MH
 
         private void txt税込売単価3_LostFocus(object sender, EventArgs e)
         {
-            ModH1210MH_Main.gobjTax.mdecTAXInData = (decimal)Conversion.Val(Strings.Replace(this.txt税込売単価3.Text, ",", "", 1, -1, CompareMethod.Binary));
-            if ((decimal)Conversion.Val(Strings.Replace(this.txt税抜売単価3.Text, ",", "", 1, -1, CompareMethod.Binary)) == 0M)
+            ModH1210MH_Main.gobjTax.mdecTAXInData = (decimal)Conversion.Val(Strings.Replace(this.txt税込売単価3.Text, ",", ""));
+            if ((decimal)Conversion.Val(Strings.Replace(this.txt税抜売単価3.Text, ",", "")) == 0M)
             {
                 if (Conversions.ToInteger(this.txt税区分売上.Text) == 2)
                 {
@@ -494,8 +492,8 @@ namespace H1210MH
 
         private void txt税込原単価3_LostFocus(object sender, EventArgs e)
         {
-            ModH1210MH_Main.gobjTax.mdecTAXInData = (decimal)Conversion.Val(Strings.Replace(this.txt税込原単価3.Text, ",", "", 1, -1, CompareMethod.Binary));
-            if ((decimal)Conversion.Val(Strings.Replace(this.txt税抜原単価3.Text, ",", "", 1, -1, CompareMethod.Binary)) == 0M)
+            ModH1210MH_Main.gobjTax.mdecTAXInData = (decimal)Conversion.Val(Strings.Replace(this.txt税込原単価3.Text, ",", ""));
+            if ((decimal)Conversion.Val(Strings.Replace(this.txt税抜原単価3.Text, ",", "")) == 0M)
             {
                 if (Conversions.ToInteger(this.txt税区分仕入.Text) == 2)
                 {
@@ -526,8 +524,8 @@ namespace H1210MH
         /// </summary>
         private void txt税抜売単価1_LostFocus(object sender, EventArgs e)
         {
-            ModH1210MH_Main.gobjTax.mdecTAXOutData = (decimal)Conversion.Val(Strings.Replace(this.txt税抜売単価1.Text, ",", "", 1, -1, CompareMethod.Binary));
-            if ((decimal)Conversion.Val(Strings.Replace(this.txt税込売単価1.Text, ",", "", 1, -1, CompareMethod.Binary)) == 0M)
+            ModH1210MH_Main.gobjTax.mdecTAXOutData = (decimal)Conversion.Val(Strings.Replace(this.txt税抜売単価1.Text, ",", ""));
+            if ((decimal)Conversion.Val(Strings.Replace(this.txt税込売単価1.Text, ",", "")) == 0M)
             {
                 if (Conversions.ToInteger(this.txt税区分売上.Text) == 2)
                 {
@@ -546,8 +544,8 @@ namespace H1210MH
 
         private void txt税抜原単価1_LostFocus(object sender, EventArgs e)
         {
-            ModH1210MH_Main.gobjTax.mdecTAXOutData = (decimal)Conversion.Val(Strings.Replace(this.txt税抜原単価1.Text, ",", "", 1, -1, CompareMethod.Binary));
-            if ((decimal)Conversion.Val(Strings.Replace(this.txt税込原単価1.Text, ",", "", 1, -1, CompareMethod.Binary)) == 0M)
+            ModH1210MH_Main.gobjTax.mdecTAXOutData = (decimal)Conversion.Val(Strings.Replace(this.txt税抜原単価1.Text, ",", ""));
+            if ((decimal)Conversion.Val(Strings.Replace(this.txt税込原単価1.Text, ",", "")) == 0M)
             {
                 if (Conversions.ToInteger(this.txt税区分仕入.Text) == 2)
                 {
@@ -566,8 +564,8 @@ namespace H1210MH
 
         private void txt税抜特売価_LostFocus(object sender, EventArgs e)
         {
-            ModH1210MH_Main.gobjTax.mdecTAXOutData = (decimal)Conversion.Val(Strings.Replace(this.txt税抜特売価.Text, ",", "", 1, -1, CompareMethod.Binary));
-            if ((decimal)Conversion.Val(Strings.Replace(this.txt税込特売価.Text, ",", "", 1, -1, CompareMethod.Binary)) == 0M)
+            ModH1210MH_Main.gobjTax.mdecTAXOutData = (decimal)Conversion.Val(Strings.Replace(this.txt税抜特売価.Text, ",", ""));
+            if ((decimal)Conversion.Val(Strings.Replace(this.txt税込特売価.Text, ",", "")) == 0M)
             {
                 if (Conversions.ToInteger(this.txt税区分売上.Text) == 2)
                 {
@@ -586,8 +584,8 @@ namespace H1210MH
 
         private void txt税抜特原価_LostFocus(object sender, EventArgs e)
         {
-            ModH1210MH_Main.gobjTax.mdecTAXOutData = (decimal)Conversion.Val(Strings.Replace(this.txt税抜特原価.Text, ",", "", 1, -1, CompareMethod.Binary));
-            if ((decimal)Conversion.Val(Strings.Replace(this.txt税込特原価.Text, ",", "", 1, -1, CompareMethod.Binary)) == 0M)
+            ModH1210MH_Main.gobjTax.mdecTAXOutData = (decimal)Conversion.Val(Strings.Replace(this.txt税抜特原価.Text, ",", ""));
+            if ((decimal)Conversion.Val(Strings.Replace(this.txt税込特原価.Text, ",", "")) == 0M)
             {
                 if (Conversions.ToInteger(this.txt税区分仕入.Text) == 2)
                 {
@@ -606,8 +604,8 @@ namespace H1210MH
 
         private void txt税抜売単価2_LostFocus(object sender, EventArgs e)
         {
-            ModH1210MH_Main.gobjTax.mdecTAXOutData = (decimal)Conversion.Val(Strings.Replace(this.txt税抜売単価2.Text, ",", "", 1, -1, CompareMethod.Binary));
-            if ((decimal)Conversion.Val(Strings.Replace(this.txt税込売単価2.Text, ",", "", 1, -1, CompareMethod.Binary)) == 0M)
+            ModH1210MH_Main.gobjTax.mdecTAXOutData = (decimal)Conversion.Val(Strings.Replace(this.txt税抜売単価2.Text, ",", ""));
+            if ((decimal)Conversion.Val(Strings.Replace(this.txt税込売単価2.Text, ",", "")) == 0M)
             {
                 if (Conversions.ToInteger(this.txt税区分売上.Text) == 2)
                 {
