@@ -4,8 +4,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Windows.Forms;
 
-#pragma warning disable CS0136
-
 namespace H1210MH
 {
     public partial class FrmH1210MH
@@ -276,7 +274,7 @@ namespace H1210MH
         /// tax-included cost. intKubn (0–3) chooses which rebate amount global receives the rebate
         /// portion: price tiers 1–3 or the special price.
         /// </summary>
-        private void sub原価_Calc(TextBox txt素原価, TextBox txtパーセント部積み, TextBox txt金額歩積み, 
+        private void sub原価_Calc(TextBox txt素原価, TextBox txtパーセント歩積み, TextBox txt金額歩積み, 
             TextBox txt税抜, TextBox txt税込, int intKubn)
         {
             decimal decSum;
@@ -289,7 +287,7 @@ namespace H1210MH
             // digits set to 0. The difference between its result and the base is the rebate amount
             // saved below.
             ModH1210MH_Main.gobjBudumi.mdecBUDUMIOutData = (decimal)Conversion.Val(Strings.Replace(txt素原価.Text, ",", ""));
-            ModH1210MH_Main.gobjBudumi.mdecBUDUMIP = Conversions.ToDecimal(txtパーセント部積み.Text);
+            ModH1210MH_Main.gobjBudumi.mdecBUDUMIP = Conversions.ToDecimal(txtパーセント歩積み.Text);
             ModH1210MH_Main.gobjBudumi.mintInType = 0;
             ModH1210MH_Main.gobjBudumi.mintInKeta = 0;
             ModH1210MH_Main.gobjBudumi.subBUDUMIIN();
@@ -376,7 +374,7 @@ namespace H1210MH
         /// </summary>
         private int FncMaker_Oyacd_Get(int intMaker)
         {
-            int FncMaker_Oyacd_Get = 0;
+            int intOyaCd = 0;
 
             // メーカー
             var withBlock = ModH1210MH_Main.gobjMaker;
@@ -384,7 +382,7 @@ namespace H1210MH
             withBlock.mintCd = intMaker;
             if (withBlock.fncMaker_OYACD_Check())
             {
-                FncMaker_Oyacd_Get = withBlock.mintOyaCd;
+                intOyaCd = withBlock.mintOyaCd;
             }
             else
             {
@@ -395,15 +393,15 @@ namespace H1210MH
 
                 if (ModH1210MH_Main.gobjMaker_Ouick.gblnOutFlag)
                 {
-                    FncMaker_Oyacd_Get = ModH1210MH_Main.gobjMaker_Ouick.gintOutMaker;
+                    intOyaCd = ModH1210MH_Main.gobjMaker_Ouick.gintOutMaker;
                 }
                 else
                 {
-                    FncMaker_Oyacd_Get = 0;
+                    intOyaCd = 0;
                 }
             }
 
-            return FncMaker_Oyacd_Get;
+            return intOyaCd;
         }
 
         /// <summary>
@@ -429,8 +427,8 @@ namespace H1210MH
                     frmSyohnSelect.mintInTENPO = (int)Math.Round(Conversion.Val(this.txt店舗.Text));
                     frmSyohnSelect.mintSyohnTenpoLock = ModH1210MH_Main.gintSyohnTenpoLock;
                     // mblnChk_Cancel is raised before the modal dialog, as in FncMaker_Oyacd_Get,
-                    // presumably so that focus-loss handling on this form is skipped while the
-                    // dialog is shown.
+                    // so that the focus-loss check that the dialog causes on this form is skipped
+                    // once.
                     this.mbln有効[0] = true;
                     frmSyohnSelect.CommDB = ModH1210MH_Main.gobjCommDB;
                     mblnChk_Cancel = true;
@@ -455,8 +453,8 @@ namespace H1210MH
                                         {
                                             ModH1210MH_Main.glngSetJan[intCurrR] = lngJAN;
                                             // After a pick succeeds, focus skips two cells to the
-                                            // right, past the code and presumably the name column,
-                                            // when the 行 cell is next entered.
+                                            // right of the code, past the name to 数量, when the
+                                            // 行 cell is next entered.
                                             ModH1210MH_Main.gintNextCell = intCurrC + 2;
                                         }
                                         else
@@ -695,7 +693,7 @@ namespace H1210MH
 
         private bool FncJAN_My_Check(long lngJAN)
         {
-            bool FncJAN_My_Check = true;
+            bool blnInputFlag = true;
 
             // A set may not include itself, so a code equal to the product being edited is
             // rejected. The product box is read with Val, so an empty box (a new product whose
@@ -704,31 +702,30 @@ namespace H1210MH
             {
                 ModH1210MH_Main.gobjCommDB.FncGET_MSG(110, 0);
                 Interaction.MsgBox(ModH1210MH_Main.gobjCommDB.mstrMsg_1 + Strings.Format(lngJAN, " #############0 ") + "自分自身です。", MsgBoxStyle.OkOnly, "エラー");
-                FncJAN_My_Check = false;
+                blnInputFlag = false;
             }
 
-            return FncJAN_My_Check;
+            return blnInputFlag;
         }
 
         private bool FncJAN_Check(long lngJAN)
         {
-            bool FncJAN_Check = true;
+            bool blnInputFlag = true;
 
             ModH1210MH_Main.gobjJAN管理.mlngInJAN = lngJAN;
             if (!ModH1210MH_Main.gobjJAN管理.fncＪＡＮ_Chk())
             {
                 ModH1210MH_Main.gobjCommDB.FncGET_MSG(110, 34);
                 Interaction.MsgBox(ModH1210MH_Main.gobjCommDB.mstrMsg_1 + Strings.Format(lngJAN, " #############0 ") + ModH1210MH_Main.gobjCommDB.mstrMsg_2, MsgBoxStyle.OkOnly, "エラー");
-                FncJAN_Check = false;
+                blnInputFlag = false;
             }
 
-            return FncJAN_Check;
+            return blnInputFlag;
         }
 
         // サブ商品として登録されていないか確認
         private bool FncSYOHN_Mrs_Check(long lngJAN, int intCurrR)
         {
-            bool FncSYOHN_Mrs_Check = default;
             bool blnInputFlag = true;
 
             // 重複チェック
@@ -742,7 +739,7 @@ namespace H1210MH
                 if (intCnt != intCurrR)
                 {
                     long lngRtn = (long)Math.Round(Conversion.Val(Mrsセット物一覧[intCnt, "商品コード"].Value));
-                    if (lngRtn != 0L && Conversions.ToBoolean(!(Conversions.ToBoolean(Mrsセット物一覧[intCnt, "削除"].Value))) && lngJAN == lngRtn)
+                    if (lngRtn != 0L && !Conversions.ToBoolean(Mrsセット物一覧[intCnt, "削除"].Value) && lngJAN == lngRtn)
                     {
                         ModH1210MH_Main.gobjCommDB.FncGET_MSG(110, 85);
                         Interaction.MsgBox(ModH1210MH_Main.gobjCommDB.mstrMsg_1 + Strings.Format(lngJAN, " #############0 ") + ModH1210MH_Main.gobjCommDB.mstrMsg_2, MsgBoxStyle.OkOnly, "エラー");
@@ -752,13 +749,11 @@ namespace H1210MH
                 }
             }
 
-            FncSYOHN_Mrs_Check = blnInputFlag;
-            return FncSYOHN_Mrs_Check;
+            return blnInputFlag;
         }
 
         private bool FncSYOHN_Get(long lngJAN, int intCurrR)
         {
-            bool FncSYOHN_Get = default;
             bool blnInputFlag = true;
 
             // 商品マスター取得
@@ -807,8 +802,7 @@ namespace H1210MH
             }
 
             objSyohn = null;
-            FncSYOHN_Get = blnInputFlag;
-            return FncSYOHN_Get;
+            return blnInputFlag;
         }
 
         /// <summary>
@@ -846,7 +840,7 @@ namespace H1210MH
                 // Codes are recorded even for rows marked 削除, so an index stays aligned with its
                 // row. Only the sums below skip deleted rows.
                 ModH1210MH_Main.glngSetJan[intCnt] = Conversions.ToLong(Mrs[intCnt, "商品コード"].Value);
-                if (Conversions.ToBoolean(!(Conversions.ToBoolean(Mrs[intCnt, "削除"].Value))))
+                if (!Conversions.ToBoolean(Mrs[intCnt, "削除"].Value))
                 {
                     dec数量計 = dec数量計 + Conversions.ToDecimal(Mrs[intCnt, "数量"].Value);
                     // The cost total is unit cost times quantity per live row. For example, rows
