@@ -388,12 +388,12 @@ namespace H1210MH
             {
                 // 親メーカー無し入力
                 mblnChk_Cancel = true;
-                ModH1210MH_Main.gobjMaker_Ouick.gintInMaker = intMaker;
-                ModH1210MH_Main.gobjMaker_Ouick.ShowDialog();
+                ModH1210MH_Main.gobjMaker_Quick.gintInMaker = intMaker;
+                ModH1210MH_Main.gobjMaker_Quick.ShowDialog();
 
-                if (ModH1210MH_Main.gobjMaker_Ouick.gblnOutFlag)
+                if (ModH1210MH_Main.gobjMaker_Quick.gblnOutFlag)
                 {
-                    intOyaCd = ModH1210MH_Main.gobjMaker_Ouick.gintOutMaker;
+                    intOyaCd = ModH1210MH_Main.gobjMaker_Quick.gintOutMaker;
                 }
                 else
                 {
@@ -507,7 +507,7 @@ namespace H1210MH
         /// A click on 削除 only checks the box in its editor: moving to the row's code cell commits it,
         /// so that CellValidated runs for 削除 at once.
         /// </summary>
-        private void mrsセット物一覧_MouseClick(object sender, MouseEventArgs e)
+        private void Mrsセット物一覧_MouseClick(object sender, MouseEventArgs e)
         {
             var Mrs = this.Mrsセット物一覧;
             if (Mrs.CurrentCell != null && Mrs.CurrentCell.Name == "削除")
@@ -580,19 +580,19 @@ namespace H1210MH
 
                 case "数量":
                     {
-                        SubＭrs計算();
+                        SubMrs計算();
                         break;
                     }
 
                 case "原単価":
                     {
-                        SubＭrs計算();
+                        SubMrs計算();
                         break;
                     }
 
                 case "売単価":
                     {
-                        SubＭrs計算();
+                        SubMrs計算();
                         break;
                     }
 
@@ -640,7 +640,7 @@ namespace H1210MH
                             ModH1210MH_Main.gintNextRow = Mrs.CurrentRow.Index;
                         }
 
-                        SubＭrs計算();
+                        SubMrs計算();
                         break;
                     }
             }
@@ -786,7 +786,7 @@ namespace H1210MH
                         Mrsセット物一覧[intCurrR, "商品名称"].Value = objSyohn.mudtSYOHN[0].mstrNM;
                         // A newly picked product always starts at quantity 1 with its master cost
                         // and selling unit prices. The totals are refreshed separately through
-                        // SubＭrs計算.
+                        // SubMrs計算.
                         Mrsセット物一覧[intCurrR, "数量"].Value = 1;
                         Mrsセット物一覧[intCurrR, "原単価"].Value = objSyohn.mudtSYOHN[0].mdecDKINS;
                         Mrsセット物一覧[intCurrR, "売単価"].Value = objSyohn.mudtSYOHN[0].mdecUKINS;
@@ -810,7 +810,7 @@ namespace H1210MH
         /// to mirror the grid's codes row by row. FncSYOHN_Get compares against that array, so it
         /// has to be rebuilt whenever rows change.
         /// </summary>
-        private void SubＭrs計算()
+        private void SubMrs計算()
         {
             decimal dec数量計, dec原価計, dec売価計, dec商品原価, dec商品売価;
             dec数量計 = default;
@@ -923,7 +923,7 @@ namespace H1210MH
             PicImage.Image = strFile == "" || !System.IO.File.Exists(strFile) ? null : new System.Drawing.Bitmap(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(strFile)));
         }
 
-        private void NnsTextBox10_TextChanged(object sender, EventArgs e)
+        private void txt顧客売価3_TextChanged(object sender, EventArgs e)
         {
         }
     }

@@ -106,7 +106,7 @@ namespace H1210MH
             set
             {
                 var cellEventHandler = new EventHandler<CellEventArgs>(Mrsセット物一覧_CellValidated);
-                var eventHandler = new MouseEventHandler(mrsセット物一覧_MouseClick);
+                var eventHandler = new MouseEventHandler(Mrsセット物一覧_MouseClick);
                 var cellEventHandler1 = new EventHandler<CellEventArgs>(Mrsセット物一覧_CellEnter);
                 var previewKeyDownEventHandler = new PreviewKeyDownEventHandler(Mrsセット物一覧_PreviewKeyDown);
                 if (_Mrsセット物一覧 != null)
@@ -156,7 +156,7 @@ namespace H1210MH
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var eventHandler = new EventHandler(NnsTextBox10_TextChanged);
+                var eventHandler = new EventHandler(txt顧客売価3_TextChanged);
                 if (_txt顧客売価3 != null)
                 {
                     _txt顧客売価3.TextChanged -= eventHandler;

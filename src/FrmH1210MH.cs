@@ -66,10 +66,10 @@ namespace H1210MH
 
 		public FrmH1210MH() : base()
 		{
-			FormClosed += new FormClosedEventHandler(frmH1210MH_FormClosed);
+			FormClosed += new FormClosedEventHandler(FrmH1210MH_FormClosed);
 			this.KeyDown += new KeyEventHandler(FrmH1210MH_KeyDown);
 			this.KeyUp += new KeyEventHandler(FrmH1210MH_KeyUp);
-			Load += new EventHandler(frmH1210MH_Load);
+			Load += new EventHandler(FrmH1210MH_Load);
 			Shown += new EventHandler(FrmH1210MH_Shown);
 
 			//この呼び出しはデザイナで必要です。
@@ -121,7 +121,7 @@ namespace H1210MH
 			gobjCommDB = objCommDB;
 		}
 
-		private void frmH1210MH_Load(object sender, EventArgs e)
+		private void FrmH1210MH_Load(object sender, EventArgs e)
 		{
 			//画面定義の読込み: 項目ごとのテキストボックスと入力可否
 			using (var stream = new System.IO.FileStream(gstrPath(mstr画面定義_File), System.IO.FileMode.Open, System.IO.FileAccess.Read))
@@ -161,7 +161,7 @@ namespace H1210MH
 			txt商品.Focus();
 		}
 
-		private void frmH1210MH_FormClosed(object sender, FormClosedEventArgs e)
+		private void FrmH1210MH_FormClosed(object sender, FormClosedEventArgs e)
 		{
 			//Mainが開いたデータベースだけを閉じる
 			if (gblnDB_Open)
@@ -271,7 +271,7 @@ namespace H1210MH
 			glngSetJan = new long[Mrsセット物一覧.RowCount];
 			Mrs売価.Rows.Clear();
 			PicImage.Image = null;
-			SubＭrs計算();
+			SubMrs計算();
 			mlbl処理区分.Text = "新規";
 		}
 
@@ -354,7 +354,7 @@ namespace H1210MH
 			}
 
 			sub画像_Show();
-			SubＭrs計算();
+			SubMrs計算();
 			mlbl処理区分.Text = "修正";
 		}
 

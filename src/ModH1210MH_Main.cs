@@ -20,7 +20,7 @@ namespace H1210MH
         public static clsBUMON.mclsBUMON gobjBumon;
         public static clsSNAME.mclsSNAME gobjSName;
         public static clsMAKER.mclsMAKER gobjMaker;
-        public static frmMAKER_QUICK.mFrmMAKER_QUICK gobjMaker_Ouick;
+        public static frmMAKER_QUICK.mFrmMAKER_QUICK gobjMaker_Quick;
         public static clsJAN管理.mclsJAN管理 gobjJAN管理;
 
         //設定ファイルの値
@@ -124,7 +124,7 @@ namespace H1210MH
             gobjBumon = new clsBUMON.mclsBUMON { mcnnMate = cnnMate };
             gobjSName = new clsSNAME.mclsSNAME { mcnnMate = cnnMate };
             gobjMaker = new clsMAKER.mclsMAKER { mcnnMate = cnnMate };
-            gobjMaker_Ouick = new frmMAKER_QUICK.mFrmMAKER_QUICK { CommDB = gobjCommDB, gintKaisya = gintIni会社 };
+            gobjMaker_Quick = new frmMAKER_QUICK.mFrmMAKER_QUICK { CommDB = gobjCommDB, gintKaisya = gintIni会社 };
             gobjJAN管理 = new clsJAN管理.mclsJAN管理();
         }
     }
