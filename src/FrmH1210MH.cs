@@ -3,16 +3,10 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Linq;
-using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Windows.Forms;
 using static H1210MH.ModH1210MH_Main;
-using static H1210MH.FrmH1210MH;
 using System.Xml.Serialization;
-using System.Drawing.Drawing2D;
-using System.Text;
-using System.ComponentModel.Design;
-using System.Security.AccessControl;
 
 namespace H1210MH
 {
@@ -76,19 +70,16 @@ namespace H1210MH
 			InitializeComponent();
 
 			//--2016/11/10 交互に色を付ける
-			Color[] _withBlock = new Color[2];
-			{
-				ref var withBlock = ref _withBlock;
-				withBlock[0] = Color.FromArgb(192, 255, 255);
-				// Both gradient stops are the same colour, so alternating rows show as one solid
-				// colour rather than a visible gradient.
-				withBlock[1] = Color.FromArgb(192, 255, 255);
-			}
+			Color[] clr交互色 = new Color[2];
+			clr交互色[0] = Color.FromArgb(192, 255, 255);
+			// Both gradient stops are the same colour, so alternating rows show as one solid
+			// colour rather than a visible gradient.
+			clr交互色[1] = Color.FromArgb(192, 255, 255);
 			{
 				// This must run after InitializeComponent, because Mrs売価 is assigned there and is
 				// null before then.
 				var withBlock = this.Mrs売価;
-				withBlock.AlternatingRowsDefaultCellStyle.GradientColors = _withBlock;
+				withBlock.AlternatingRowsDefaultCellStyle.GradientColors = clr交互色;
 				withBlock.AlternatingRowsDefaultCellStyle.GradientDirection = GradientDirection.LeftToRight;
 				withBlock.AlternatingRowsDefaultCellStyle.GradientStyle = GradientStyle.Horizontal;
 				// Registering Return means the Enter key moves to the next cell instead of
