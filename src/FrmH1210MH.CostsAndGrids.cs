@@ -522,8 +522,7 @@ namespace H1210MH
             int intCurrR;
 
             var Mrs = this.Mrsセット物一覧;
-            string strCellName = e.CellName;
-            switch (strCellName)
+            switch (e.CellName)
             {
                 case "商品コード":
                     {
@@ -654,8 +653,7 @@ namespace H1210MH
         private void Mrsセット物一覧_CellEnter(Object sender, CellEventArgs e)
         {
             var Mrs = this.Mrsセット物一覧;
-            string strCellName = e.CellName;
-            switch (strCellName)
+            switch (e.CellName)
             {
                 case "行":
                     {
